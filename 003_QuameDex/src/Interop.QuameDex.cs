@@ -1,0 +1,695 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Security;
+using System.Security.Permissions;
+using System.Threading;
+namespace QuameDex
+{
+	/// <summary>
+	/// Event source for __QuariRel_Event. Each handler added gets its own sink helper, which is
+	/// advised on the component's connection point. All events share one connection point and one
+	/// helper list. ComVisible(false) keeps this type hidden from COM clients.
+	/// </summary>
+	[ComVisible(false)]
+	internal sealed class __QuariRel_EventProvider : __QuariRel_Event, IDisposable
+	{
+		/// <summary>
+		/// Set only by the constructor, and used by Init to look up the connection point.
+		/// </summary>
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		/// <summary>
+		/// Holds one entry per subscription across every event. It is null before the first add and
+		/// again after the last remove.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers;
+
+		/// <summary>
+		/// Null means not connected. Each add checks this field and calls Init lazily.
+		/// </summary>
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Runs under the lock, and only when m_ConnectionPoint is null. It starts a fresh helper
+		/// list, since a null connection point means no sinks are advised.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint pCP = null;
+			// This is the interface ID of the event interface the component fires on. An ID the
+			// container does not support makes FindConnectionPoint throw a COMException.
+			Guid riid = new Guid(new byte[]
+			{
+				254,
+				130,
+				173,
+				155,
+				190,
+				160,
+				22,
+				79,
+				149,
+				241,
+				113,
+				213,
+				117,
+				245,
+				83,
+				134
+			});
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+			this.m_ConnectionPoint = (IConnectionPoint)pCP;
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// Each add advises a new sink, so a handler added twice fires twice and needs two removes
+		/// to detach both.
+		/// </summary>
+		public event __QuariRel_SpellCheckWordEventHandler SpellCheckWord
+		{
+			add
+			{
+				// Locks on this so that adds and removes of all ten events see a consistent list
+				// and connection point.
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					// Advise runs before the helper is stored. If it throws, the list is unchanged
+					// and there is nothing to undo.
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					// Unadvise needs this cookie later to detach exactly this sink.
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_SpellCheckWordDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					// A null list means nothing is subscribed. Removing then does nothing, as does
+					// removing a handler that was never added.
+					if (this.m_aEventSinkHelpers != null)
+					{
+						// Count is read before RemoveAt, so count <= 1 below means the helper just
+						// removed was the last one of any event.
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							// Helpers registered for other events have this delegate null and are
+							// skipped. Only the first equal delegate is matched.
+							if (_QuariRel_SinkHelper.m_SpellCheckWordDelegate != null && _QuariRel_SinkHelper.m_SpellCheckWordDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								// With no sinks left, the connection point is released and both
+								// fields are reset, so the next add runs Init again.
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								// Stops after one match. The list has shrunk while count has not,
+								// so going on would skip entries or index past the end.
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same add/remove pattern as SpellCheckWord, with the handler kept in
+		/// m_TextSpellCheckedDelegate.
+		/// </summary>
+		public event __QuariRel_TextSpellCheckedEventHandler TextSpellChecked
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_TextSpellCheckedDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (_QuariRel_SinkHelper.m_TextSpellCheckedDelegate != null && _QuariRel_SinkHelper.m_TextSpellCheckedDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as SpellCheckWord, with the handler kept in m_DocumentSpellCheckedDelegate.
+		/// </summary>
+		public event __QuariRel_DocumentSpellCheckedEventHandler DocumentSpellChecked
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_DocumentSpellCheckedDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (_QuariRel_SinkHelper.m_DocumentSpellCheckedDelegate != null && _QuariRel_SinkHelper.m_DocumentSpellCheckedDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as SpellCheckWord, with the handler kept in
+		/// m_SelectedTextSpellCheckedDelegate.
+		/// </summary>
+		public event __QuariRel_SelectedTextSpellCheckedEventHandler SelectedTextSpellChecked
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_SelectedTextSpellCheckedDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (_QuariRel_SinkHelper.m_SelectedTextSpellCheckedDelegate != null && _QuariRel_SinkHelper.m_SelectedTextSpellCheckedDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as SpellCheckWord, with the handler kept in
+		/// m_SpellCheckWithDialogEndDelegate.
+		/// </summary>
+		public event __QuariRel_SpellCheckWithDialogEndEventHandler SpellCheckWithDialogEnd
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_SpellCheckWithDialogEndDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (_QuariRel_SinkHelper.m_SpellCheckWithDialogEndDelegate != null && _QuariRel_SinkHelper.m_SpellCheckWithDialogEndDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as SpellCheckWord, with the handler kept in
+		/// m_SpellCheckNextSelectedWordDelegate.
+		/// </summary>
+		public event __QuariRel_SpellCheckNextSelectedWordEventHandler SpellCheckNextSelectedWord
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_SpellCheckNextSelectedWordDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (_QuariRel_SinkHelper.m_SpellCheckNextSelectedWordDelegate != null && _QuariRel_SinkHelper.m_SpellCheckNextSelectedWordDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as SpellCheckWord, with the handler kept in m_WordBookLoadEndDelegate.
+		/// </summary>
+		public event __QuariRel_WordBookLoadEndEventHandler WordBookLoadEnd
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_WordBookLoadEndDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (_QuariRel_SinkHelper.m_WordBookLoadEndDelegate != null && _QuariRel_SinkHelper.m_WordBookLoadEndDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as SpellCheckWord, with the handler kept in m_ChangeWordDelegate.
+		/// </summary>
+		public event __QuariRel_ChangeWordEventHandler ChangeWord
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_ChangeWordDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (_QuariRel_SinkHelper.m_ChangeWordDelegate != null && _QuariRel_SinkHelper.m_ChangeWordDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as SpellCheckWord, with the handler kept in m_AddWordToWordbookDelegate.
+		/// </summary>
+		public event __QuariRel_AddWordToWordbookEventHandler AddWordToWordbook
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_AddWordToWordbookDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (_QuariRel_SinkHelper.m_AddWordToWordbookDelegate != null && _QuariRel_SinkHelper.m_AddWordToWordbookDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as SpellCheckWord, with the handler kept in m_ScollIntoPosDelegate.
+		/// </summary>
+		public event __QuariRel_ScollIntoPosEventHandler ScollIntoPos
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					int dwCookie = 0;
+					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
+					_QuariRel_SinkHelper.m_ScollIntoPosDelegate = value;
+					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (_QuariRel_SinkHelper.m_ScollIntoPosDelegate != null && _QuariRel_SinkHelper.m_ScollIntoPosDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The cast throws InvalidCastException if container does not implement
+		/// IConnectionPointContainer. No connection is made until the first handler is added.
+		/// </summary>
+		public __QuariRel_EventProvider(object container)
+		{
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		/// <summary>
+		/// Only suppresses finalization. Advised sinks stay connected until their handlers are
+		/// removed.
+		/// </summary>
+		public void Dispose()
+		{
+			GC.SuppressFinalize(this);
+		}
+	}
+}
