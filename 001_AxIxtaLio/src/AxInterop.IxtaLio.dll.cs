@@ -21,7 +21,7 @@ namespace AxIxtaLio
         /// Set only by AttachInterfaces. While it is null, every property and method below throws
         /// InvalidActiveXStateException instead of calling into COM.
         /// </summary>
-        private IxtaLio._QuariRel ocx = null;
+        private IxtaLio.QuariRel___v3 ocx = null;
         
         /// <summary>
         /// Created in CreateSink and passed to the connection point as the sink object, so it must
@@ -647,7 +647,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Allow_UppercaseI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.Allow_UppercaseI);
+		    return (System.Boolean)(this.ocx.get_Allow_UppercaseI());
 	    }
         /// <summary>
         /// Like the other calls that take xhwnd and controllltype, this passes the window handle
@@ -897,7 +897,7 @@ namespace AxIxtaLio
 	    }
         /// <summary>
         /// Written as a method with a get_ name, since it takes a file name argument, and forwards
-        /// to the control's get_WordBookLongNameOf.
+        /// to the control's indexed property WordBookLongNameOf.
         /// </summary>
         public virtual System.String get_WordBookLongNameOf(ref System.String fileName)
         {
@@ -905,7 +905,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_WordBookLongNameOf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.get_WordBookLongNameOf(ref fileName));
+		    return (System.String)(this.ocx[fileName]);
 	    }
         public virtual System.String GetOtherWords(ref System.String refWord)
         {
@@ -1172,10 +1172,10 @@ namespace AxIxtaLio
         {
             try 
             {
-                // If the control does not support _QuariRel, the cast throws, the exception is
+                // If the control does not support QuariRel___v3, the cast throws, the exception is
                 // swallowed and ocx stays null, so every later member throws
                 // InvalidActiveXStateException.
-                this.ocx = (IxtaLio._QuariRel) this.GetOcx();
+                this.ocx = (IxtaLio.QuariRel___v3) this.GetOcx();
             } 
             catch (System.Exception ) 
             {

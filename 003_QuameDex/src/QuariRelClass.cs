@@ -119,9 +119,10 @@ namespace QuameDex
         [DispId(1610809405)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool IgnoreWord([In][MarshalAs(UnmanagedType.BStr)] string IWord);
+        // Implemented explicitly: the event AddWordToWordbook of __QuariRel_Event takes the name.
         [DispId(1610809406)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool AddWordToWordbook([In][MarshalAs(UnmanagedType.BStr)] string IWord);
+        extern bool _QuariRel.AddWordToWordbook([In][MarshalAs(UnmanagedType.BStr)] string IWord);
         [DispId(1610809408)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AutoCorrectionOn();
@@ -252,5 +253,15 @@ namespace QuameDex
         [DispId(1610809500)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool OpenSettingsDialog();
+        public virtual extern event __QuariRel_SpellCheckWordEventHandler SpellCheckWord;
+        public virtual extern event __QuariRel_TextSpellCheckedEventHandler TextSpellChecked;
+        public virtual extern event __QuariRel_DocumentSpellCheckedEventHandler DocumentSpellChecked;
+        public virtual extern event __QuariRel_SelectedTextSpellCheckedEventHandler SelectedTextSpellChecked;
+        public virtual extern event __QuariRel_SpellCheckWithDialogEndEventHandler SpellCheckWithDialogEnd;
+        public virtual extern event __QuariRel_SpellCheckNextSelectedWordEventHandler SpellCheckNextSelectedWord;
+        public virtual extern event __QuariRel_WordBookLoadEndEventHandler WordBookLoadEnd;
+        public virtual extern event __QuariRel_ChangeWordEventHandler ChangeWord;
+        public virtual extern event __QuariRel_AddWordToWordbookEventHandler AddWordToWordbook;
+        public virtual extern event __QuariRel_ScollIntoPosEventHandler ScollIntoPos;
     }
 }

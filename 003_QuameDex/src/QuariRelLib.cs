@@ -244,6 +244,56 @@ namespace QuameDex
     public delegate void __QuariRel_WordBookLoadEndEventHandler();
 
     /// <summary>
+    /// The events of __QuariRel as .NET events; __QuariRel_EventProvider connects each handler to
+    /// the component's connection point for __QuariRel.
+    /// </summary>
+    [ComEventInterface(typeof(__QuariRel), typeof(__QuariRel_EventProvider)), ComVisible(false)]
+    public interface __QuariRel_Event
+    {
+        event __QuariRel_SpellCheckWordEventHandler SpellCheckWord;
+        event __QuariRel_TextSpellCheckedEventHandler TextSpellChecked;
+        event __QuariRel_DocumentSpellCheckedEventHandler DocumentSpellChecked;
+        event __QuariRel_SelectedTextSpellCheckedEventHandler SelectedTextSpellChecked;
+        event __QuariRel_SpellCheckWithDialogEndEventHandler SpellCheckWithDialogEnd;
+        event __QuariRel_SpellCheckNextSelectedWordEventHandler SpellCheckNextSelectedWord;
+        event __QuariRel_WordBookLoadEndEventHandler WordBookLoadEnd;
+        event __QuariRel_ChangeWordEventHandler ChangeWord;
+        event __QuariRel_AddWordToWordbookEventHandler AddWordToWordbook;
+        event __QuariRel_ScollIntoPosEventHandler ScollIntoPos;
+    }
+
+    /// <summary>
+    /// Coclass interface: _QuariRel with the events of __QuariRel_Event, created as QuariRelClass.
+    /// </summary>
+    [ComImport, Guid("9B172C19-74CA-4EE8-B689-B696D96BF376"), CoClass(typeof(QuariRelClass))]
+    public interface QuariRel : _QuariRel, __QuariRel_Event
+    {
+    }
+
+    /// <summary>
+    /// Same GUID and values as IxtaLio.Bindto; NetRtf_Control is 11, not 4.
+    /// </summary>
+    [Guid("F47AEE22-3855-43BA-9B31-B276D1F6A575")]
+    public enum Bindto
+    {
+        NetRtf_Control = 11,
+        Rtf_Control = 1,
+        Text_Box = 2,
+        TX_Textcontroll = 3
+    }
+
+    [Guid("79FF8DB6-4466-4FB8-ACAC-B0C8A3AB9160")]
+    public enum Dialoglanguage
+    {
+        english = 0,
+        german = 1,
+        spain = 2,
+        french = 3,
+        italian = 4,
+        netherland = 5,
+    }
+
+    /// <summary>
     /// Pack=4 and the field order fix the native layout of this struct. Changing the order, the
     /// packing or the short fields to int would misalign every field after the change.
     /// </summary>

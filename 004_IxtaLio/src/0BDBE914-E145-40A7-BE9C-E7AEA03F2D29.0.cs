@@ -644,4 +644,73 @@ namespace IxtaLio {
                 [System.Runtime.InteropServices.InAttribute()]
                 [System.Runtime.InteropServices.OutAttribute()]
                 ref int SelektionStart);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void __QuariRel_SpellCheckWordEventHandler(
+                [System.Runtime.InteropServices.InAttribute()]
+                [System.Runtime.InteropServices.OutAttribute()]
+                [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+                ref string CheckedWord, 
+                [System.Runtime.InteropServices.InAttribute()]
+                [System.Runtime.InteropServices.OutAttribute()]
+                ref bool SpellChecked);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void __QuariRel_TextSpellCheckedEventHandler(
+                [System.Runtime.InteropServices.InAttribute()]
+                [System.Runtime.InteropServices.OutAttribute()]
+                ref int CheckedWords, 
+                [System.Runtime.InteropServices.InAttribute()]
+                [System.Runtime.InteropServices.OutAttribute()]
+                ref int IncorrectSpells);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void __QuariRel_SpellCheckWithDialogEndEventHandler(
+                [System.Runtime.InteropServices.InAttribute()]
+                [System.Runtime.InteropServices.OutAttribute()]
+                ref int CheckedWords, 
+                [System.Runtime.InteropServices.InAttribute()]
+                [System.Runtime.InteropServices.OutAttribute()]
+                ref int IncorrectSpells);
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void __QuariRel_WordBookLoadEndEventHandler();
+    
+    /// <summary>
+    /// The events of __QuariRel as .NET events; __QuariRel_EventProvider connects each handler to
+    /// the component's connection point for __QuariRel.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IxtaLio.__QuariRel), typeof(IxtaLio.__QuariRel_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface __QuariRel_Event {
+        
+        event IxtaLio.__QuariRel_SpellCheckWordEventHandler SpellCheckWord;
+        
+        event IxtaLio.__QuariRel_TextSpellCheckedEventHandler TextSpellChecked;
+        
+        event IxtaLio.__QuariRel_DocumentSpellCheckedEventHandler DocumentSpellChecked;
+        
+        event IxtaLio.__QuariRel_SelectedTextSpellCheckedEventHandler SelectedTextSpellChecked;
+        
+        event IxtaLio.__QuariRel_SpellCheckWithDialogEndEventHandler SpellCheckWithDialogEnd;
+        
+        event IxtaLio.__QuariRel_SpellCheckNextSelectedWordEventHandler SpellCheckNextSelectedWord;
+        
+        event IxtaLio.__QuariRel_WordBookLoadEndEventHandler WordBookLoadEnd;
+        
+        event IxtaLio.__QuariRel_ChangeWordEventHandler ChangeWord;
+        
+        event IxtaLio.__QuariRel_AddWordToWordbookEventHandler AddWordToWordbook;
+        
+        event IxtaLio.__QuariRel_ScollIntoPosEventHandler ScollIntoPos;
+    }
+    
+    /// <summary>
+    /// Coclass interface: _QuariRel with the events of __QuariRel_Event, created as QuariRelClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5CA0C72C-154B-4DDA-B11D-A4CECBA5FD9E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(IxtaLio.QuariRelClass))]
+    public interface QuariRel : IxtaLio._QuariRel, IxtaLio.__QuariRel_Event {
+    }
 }

@@ -16,3 +16,4 @@ using System.Runtime.CompilerServices;
 // Major.Minor.Build.Revision
 //
 [assembly: AssemblyVersion("1.4.0.0")]
+[assembly: InternalsVisibleTo("Tests")]

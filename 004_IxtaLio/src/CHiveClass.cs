@@ -10,7 +10,7 @@ namespace IxtaLio
     /// shifted. Do not copy attributes between the two classes.
     /// </summary>
     [ComImport, Guid("038B458E-B363-4F5B-85A5-DEBCFA831306"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class CHiveClass : _CHive, CHive
+    public class CHiveClass : CHive___v0, CHive
     {
         [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -68,5 +68,17 @@ namespace IxtaLio
         [DispId(0x68030018), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_Itemkey([In, MarshalAs(UnmanagedType.Struct)] object vKey);
+        [DispId(0x4003000B)]
+        public virtual extern CErrorCollection Errors { [DispId(0x4003000B), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x4003000B), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x4003000C)]
+        public virtual extern bool RaiseError { [DispId(0x4003000C), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x4003000C), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x4003000D)]
+        public virtual extern bool AllowDuplicate { [DispId(0x4003000D), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x4003000D), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [IndexerName("xmItem"), DispId(0x68030003)]
+        public virtual extern object this[[In, MarshalAs(UnmanagedType.Struct)] object vKey] { [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        [DispId(0x68030001)]
+        public virtual extern int Count { [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030000)]
+        public virtual extern VBA.VbCompareMethod CompareMode { [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
     }
 }

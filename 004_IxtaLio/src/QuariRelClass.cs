@@ -38,8 +38,9 @@ namespace IxtaLio
         public virtual extern bool ImportFromOo([MarshalAs(UnmanagedType.BStr)] ref string ConvertSourceDic);
         [DispId(1610809372), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool IgnoreWord([MarshalAs(UnmanagedType.BStr)] ref string IWord);
+        // Implemented explicitly: the event AddWordToWordbook of __QuariRel_Event takes the name.
         [DispId(1610809373), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool AddWordToWordbook([MarshalAs(UnmanagedType.BStr)] ref string IWord);
+        extern bool _QuariRel.AddWordToWordbook([MarshalAs(UnmanagedType.BStr)] ref string IWord);
         /// <summary>
         /// The result list comes back through the ref VARIANT parameter. The bool return only
         /// reports the outcome of the call.
@@ -195,5 +196,15 @@ namespace IxtaLio
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809557)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object SetAutoCorrList([MarshalAs(UnmanagedType.BStr), In, Out] ref string NewList, [In, Out] ref bool SaveToFile);
+        public virtual extern event __QuariRel_SpellCheckWordEventHandler SpellCheckWord;
+        public virtual extern event __QuariRel_TextSpellCheckedEventHandler TextSpellChecked;
+        public virtual extern event __QuariRel_DocumentSpellCheckedEventHandler DocumentSpellChecked;
+        public virtual extern event __QuariRel_SelectedTextSpellCheckedEventHandler SelectedTextSpellChecked;
+        public virtual extern event __QuariRel_SpellCheckWithDialogEndEventHandler SpellCheckWithDialogEnd;
+        public virtual extern event __QuariRel_SpellCheckNextSelectedWordEventHandler SpellCheckNextSelectedWord;
+        public virtual extern event __QuariRel_WordBookLoadEndEventHandler WordBookLoadEnd;
+        public virtual extern event __QuariRel_ChangeWordEventHandler ChangeWord;
+        public virtual extern event __QuariRel_AddWordToWordbookEventHandler AddWordToWordbook;
+        public virtual extern event __QuariRel_ScollIntoPosEventHandler ScollIntoPos;
     }
 }

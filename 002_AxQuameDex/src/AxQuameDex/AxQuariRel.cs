@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Windows.Forms;
+using AxIxtaLio;
 namespace AxQuameDex
 {
 	/// <summary>
@@ -16,7 +17,7 @@ namespace AxQuameDex
 	public class AxQuariRel : AxHost
 	{
 		// A cached reference to the underlying COM control's IQuariRel interface.
-		private QuameDex._QuariRel ocx;
+		private QuameDex.QuariRel___v0 ocx;
 
 		// Our event multicaster object.
 		private AxQuariRelEventMulticaster eventMulticaster;
@@ -705,7 +706,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_WordBookLongNameOf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.get_WordBookLongNameOf(fileName);
+			string retVal = this.ocx[fileName];
 			return retVal;
 		}
 		public virtual void AutoCorrectionOn()
@@ -1047,7 +1048,7 @@ namespace AxQuameDex
 			{
 				// Retrieve the underlying IxtaLio interface from the COM control
 				// and store it away in a private member variable.
-				this.ocx = (QuameDex._QuariRel)this.GetOcx();
+				this.ocx = (QuameDex.QuariRel___v0)this.GetOcx();
 			}
 			catch (Exception)
 			{
