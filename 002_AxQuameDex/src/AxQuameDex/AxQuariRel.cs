@@ -1041,7 +1041,7 @@ namespace AxQuameDex
 		/// </summary>
 		protected override void AttachInterfaces()
 		{
-			// The cast to _QuariRel has to succeed for any property or method to work; ocx is only
+			// The cast to QuariRel___v0 has to succeed for any property or method to work; ocx is only
 			// set here, so a control that lacks the interface leaves the wrapper without a usable
 			// interface for its whole life.
 			try
