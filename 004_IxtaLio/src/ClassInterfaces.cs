@@ -99,7 +99,7 @@ namespace IxtaLio
         object get_Item([In, MarshalAs(UnmanagedType.Struct)] object vKey);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0)]
         void set_Item([In, MarshalAs(UnmanagedType.Struct)] object vKey, [In, MarshalAs(UnmanagedType.Struct), Out] ref object p1);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027076)]
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027075)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object get_xmItem([In, MarshalAs(UnmanagedType.Struct)] object vKey);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027075)]

@@ -228,10 +228,9 @@ namespace IxtaLio
         public virtual extern void set_Item([In, MarshalAs(UnmanagedType.Struct)] object vKey, [In, MarshalAs(UnmanagedType.Struct), Out] ref object p1);
 
         /// <summary>
-        /// This getter uses a different DispId from set_mItem, so the two are separate members
-        /// rather than one property.
+        /// This getter uses the same DispId as set_mItem, so the two are the halves of one property.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027076)]
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027075)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_xmItem([In, MarshalAs(UnmanagedType.Struct)] object vKey);
 
