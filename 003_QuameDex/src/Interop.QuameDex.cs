@@ -684,11 +684,29 @@ namespace QuameDex
 		}
 
 		/// <summary>
-		/// Only suppresses finalization. Advised sinks stay connected until their handlers are
-		/// removed.
+		/// Unadvises every sink still advised and releases the connection point, so the component
+		/// stops calling into them. Then it suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (__QuariRel_SinkHelper _QuariRel_SinkHelper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
