@@ -60,7 +60,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WordBookPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (System.String)(this.ocx.WordBookPath);
+		        return this.ocx.WordBookPath;
 		
             }
             set
@@ -90,7 +90,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WordBookName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (System.String)(this.ocx.WordBookName);
+		        return this.ocx.WordBookName;
 		
             }
             set
@@ -118,9 +118,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreMixedCaseLetterWords", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        // The cast only unboxes the interop result; the value and its meaning come from
-		        // the control.
-		        return (System.Boolean)(this.ocx.IgnoreMixedCaseLetterWords);
+		        return this.ocx.IgnoreMixedCaseLetterWords;
 		
             }
             set
@@ -148,7 +146,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreURL", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (System.Boolean)(this.ocx.IgnoreURL);
+		        return this.ocx.IgnoreURL;
 		
             }
             set
@@ -176,7 +174,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreWordsWithNumbers", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (System.Boolean)(this.ocx.IgnoreWordsWithNumbers);
+		        return this.ocx.IgnoreWordsWithNumbers;
 		
             }
             set
@@ -206,7 +204,7 @@ namespace AxIxtaLio
                 }
 		        // Grammar checking is a switch on the control; this wrapper stores nothing and
 		        // reads the current value back from COM each time.
-		        return (System.Boolean)(this.ocx.CheckGrammar);
+		        return this.ocx.CheckGrammar;
 		
             }
             set
@@ -271,7 +269,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreUppercaseWords", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (System.Boolean)(this.ocx.IgnoreUppercaseWords);
+		        return this.ocx.IgnoreUppercaseWords;
 		
             }
             set
@@ -301,7 +299,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WordBookLongName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (System.String)(this.ocx.WordBookLongName);
+		        return this.ocx.WordBookLongName;
 		
             }
         }
@@ -322,7 +320,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CanAddWordToUserDictionary", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (System.Boolean)(this.ocx.CanAddWordToUserDictionary);
+		        return this.ocx.CanAddWordToUserDictionary;
 		
             }
         }
@@ -431,7 +429,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UILanguage", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (IxtaLio.Dialoglanguage)(this.ocx.UILanguage);
+		        return this.ocx.UILanguage;
 		
             }
             set
@@ -460,7 +458,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DictionaryDialogActions", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (IxtaLio.DictionaryDialogFlags)(this.ocx.DictionaryDialogActions);
+		        return this.ocx.DictionaryDialogActions;
 		
             }
             set
@@ -488,7 +486,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CorrectionDialogActions", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (IxtaLio.CorrectionFlags)(this.ocx.CorrectionDialogActions);
+		        return this.ocx.CorrectionDialogActions;
 		
             }
             set
@@ -517,7 +515,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UsedWordbook", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (IxtaLio.mywordbooks)(this.ocx.UsedWordbook);
+		        return this.ocx.UsedWordbook;
 		
             }
             set
@@ -582,7 +580,7 @@ namespace AxIxtaLio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectionMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-		        return (IxtaLio.selectiontypesb)(this.ocx.SelectionMethod);
+		        return this.ocx.SelectionMethod;
 		
             }
             set
@@ -605,7 +603,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreWordList_Reset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.IgnoreWordList_Reset());
+		    return this.ocx.IgnoreWordList_Reset();
 	    }
         public virtual System.Boolean SpellCheckDialogselnext()
         {
@@ -613,7 +611,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckDialogselnext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.SpellCheckDialogselnext());
+		    return this.ocx.SpellCheckDialogselnext();
 	    }
         /// <summary>
         /// Both arguments are passed by reference, so the control may write back to the caller's
@@ -627,7 +625,7 @@ namespace AxIxtaLio
             }
 		    // The WdLanguageID type comes from the Word interop assembly, so that assembly has to
 		    // be referenced wherever this method is compiled.
-		    return (System.Boolean)(this.ocx.CheckSpellingWithLang(ref text, ref lid));
+		    return this.ocx.CheckSpellingWithLang(ref text, ref lid);
 	    }
         public virtual System.Boolean SaveWordWordbook(ref System.String fileName, ref System.String tempfilename)
         {
@@ -635,7 +633,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveWordWordbook", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.SaveWordWordbook(ref fileName, ref tempfilename));
+		    return this.ocx.SaveWordWordbook(ref fileName, ref tempfilename);
 	    }
         /// <summary>
         /// Exposed as a method rather than a property; it only reads Allow_UppercaseI from the
@@ -647,7 +645,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Allow_UppercaseI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.get_Allow_UppercaseI());
+		    return this.ocx.get_Allow_UppercaseI();
 	    }
         /// <summary>
         /// Like the other calls that take xhwnd and controllltype, this passes the window handle
@@ -659,7 +657,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PopupCharPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.PopupCharPos(ref charnumber, ref xhwnd, ref controllltype));
+		    return this.ocx.PopupCharPos(ref charnumber, ref xhwnd, ref controllltype);
 	    }
         public virtual System.Boolean PopupMousePos(ref System.Single x, ref System.Single y, ref System.Int32 xhwnd, ref IxtaLio.Bindto controllltype)
         {
@@ -667,7 +665,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PopupMousePos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.PopupMousePos(ref x, ref y, ref xhwnd, ref controllltype));
+		    return this.ocx.PopupMousePos(ref x, ref y, ref xhwnd, ref controllltype);
 	    }
         public virtual System.Boolean PopupWord(ref System.String word)
         {
@@ -675,7 +673,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PopupWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.PopupWord(ref word));
+		    return this.ocx.PopupWord(ref word);
 	    }
         /// <summary>
         /// The only suggestion call here that takes the word by value, so the caller's string
@@ -687,7 +685,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAlternateShortlist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.GetAlternateShortlist(word));
+		    return this.ocx.GetAlternateShortlist(word);
 	    }
         public virtual System.String MisspelledWordFromMousePos(ref System.Single x, ref System.Single y, ref System.Int32 xhwnd, ref IxtaLio.Bindto controllltype) 
         {
@@ -695,7 +693,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MisspelledWordFromMousePos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.MisspelledWordFromMousePos(ref x, ref y, ref xhwnd, ref controllltype));
+		    return this.ocx.MisspelledWordFromMousePos(ref x, ref y, ref xhwnd, ref controllltype);
 	    }
         public virtual System.String MisspelledWordFromCharPos(ref System.Int32 charnumber, ref System.Int32 xhwnd, ref IxtaLio.Bindto controllltype)
         {
@@ -703,7 +701,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MisspelledWordFromCharPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.MisspelledWordFromCharPos(ref charnumber, ref xhwnd, ref controllltype));
+		    return this.ocx.MisspelledWordFromCharPos(ref charnumber, ref xhwnd, ref controllltype);
 	    }
         public virtual System.String GetDictionaryList()
         {
@@ -711,7 +709,7 @@ namespace AxIxtaLio
            {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDictionaryList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
            }
-           return (System.String)(this.ocx.GetDictionaryList());
+           return this.ocx.GetDictionaryList();
         }
         public virtual System.String GetCurrentPath()
         {
@@ -719,7 +717,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.GetCurrentPath());
+		    return this.ocx.GetCurrentPath();
 	    }
         public virtual System.String GetPhoneticCode(ref System.String word)
         {
@@ -727,7 +725,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPhoneticCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.GetPhoneticCode(ref word));
+		    return this.ocx.GetPhoneticCode(ref word);
 	    }
         public virtual void AutoCorrectionOn()
         {
@@ -752,7 +750,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAutoCorrList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.GetAutoCorrList());
+		    return this.ocx.GetAutoCorrList();
 	    }
         public virtual System.String GetAutoCorrPath()
         {
@@ -760,7 +758,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAutoCorrPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.GetAutoCorrPath());
+		    return this.ocx.GetAutoCorrPath();
 	    }
         /// <summary>
         /// The return value is an untyped object passed through from COM; callers must not assume a
@@ -774,7 +772,7 @@ namespace AxIxtaLio
             }
 		    // saveToFile is passed by reference like newList, so the control may write to the
 		    // caller's variable.
-		    return (System.Object)(this.ocx.SetAutoCorrList(ref newList, ref saveToFile));
+		    return this.ocx.SetAutoCorrList(ref newList, ref saveToFile);
         }
         /// <summary>
         /// The cast to registrationc only converts the interop result; the set of values belongs to
@@ -794,7 +792,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UserDefWordBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.UserDefWordBreak(ref userDefAsci, ref wordBreak));
+		    return this.ocx.UserDefWordBreak(ref userDefAsci, ref wordBreak);
 	    }
         /// <summary>
         /// Returns the control's result as an untyped object.
@@ -805,7 +803,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CopyToClip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Object)(this.ocx.CopyToClip());
+		    return this.ocx.CopyToClip();
 	    }
 
         public virtual System.Boolean UserDefUpperCase(ref System.String userDefAsci, ref System.Boolean wordBreak)
@@ -814,7 +812,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UserDefUpperCase", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.UserDefUpperCase(ref userDefAsci, ref wordBreak));
+		    return this.ocx.UserDefUpperCase(ref userDefAsci, ref wordBreak);
 	    }
 
         public virtual System.Boolean ClearAllSelectionsEx(ref System.Int32 xhwnd, ref IxtaLio.Bindto controllltype)
@@ -823,7 +821,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearAllSelectionsEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.ClearAllSelectionsEx(ref xhwnd, ref controllltype));
+		    return this.ocx.ClearAllSelectionsEx(ref xhwnd, ref controllltype);
 	    }
         public virtual System.String SpellCheckLastInput_GetWord()
         {
@@ -831,7 +829,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckLastInput_GetWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.SpellCheckLastInput_GetWord());
+		    return this.ocx.SpellCheckLastInput_GetWord();
 	    }
         public virtual System.String SpellInfo_MisspelledWord()
         {
@@ -839,7 +837,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_MisspelledWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.SpellInfo_MisspelledWord());
+		    return this.ocx.SpellInfo_MisspelledWord();
 	    }
         public virtual System.String SpellInfo_SelektedWord()
         {
@@ -847,7 +845,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_SelektedWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.SpellInfo_SelektedWord());
+		    return this.ocx.SpellInfo_SelektedWord();
 	    }
         /// <summary>
         /// Returned as a string, not a number, even though it is a position; callers must parse it
@@ -859,7 +857,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_SelStartpos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.SpellInfo_SelStartpos());
+		    return this.ocx.SpellInfo_SelStartpos();
 	    }
         /// <summary>
         /// Also returned as a string, like SpellInfo_SelStartpos.
@@ -870,7 +868,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_SelLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.SpellInfo_SelLength());
+		    return this.ocx.SpellInfo_SelLength();
 	    }
         /// <summary>
         /// Unlike the two members above, this offset comes back as Int32.
@@ -881,7 +879,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_StartposOffset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Int32)(this.ocx.SpellInfo_StartposOffset());
+		    return this.ocx.SpellInfo_StartposOffset();
 	    }
         /// <summary>
         /// The text is passed by reference and the corrected result is returned as a string, so the
@@ -893,7 +891,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckStringWithDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.SpellCheckStringWithDialog(ref textToSpell));
+		    return this.ocx.SpellCheckStringWithDialog(ref textToSpell);
 	    }
         /// <summary>
         /// Written as a method with a get_ name, since it takes a file name argument, and forwards
@@ -905,7 +903,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_WordBookLongNameOf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx[fileName]);
+		    return this.ocx[fileName];
 	    }
         public virtual System.String GetOtherWords(ref System.String refWord)
         {
@@ -913,7 +911,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOtherWords", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.String)(this.ocx.GetOtherWords(ref refWord));
+		    return this.ocx.GetOtherWords(ref refWord);
 	    }
         public virtual System.Boolean SpellCheckLastInput(ref System.Int32 xhwnd, ref IxtaLio.Bindto controllltype)
         {
@@ -921,7 +919,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckLastInput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.SpellCheckLastInput(ref xhwnd, ref controllltype));
+		    return this.ocx.SpellCheckLastInput(ref xhwnd, ref controllltype);
 	    }
         public virtual System.Boolean SpellCheckSelText(ref System.Int32 xhwnd, ref IxtaLio.Bindto controllltype)
         {
@@ -929,7 +927,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckSelText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.SpellCheckSelText(ref xhwnd, ref controllltype));
+		    return this.ocx.SpellCheckSelText(ref xhwnd, ref controllltype);
 	    }
         public virtual System.Boolean SpellCheckDocument(ref System.Int32 xhwnd, ref IxtaLio.Bindto controllltype)
         {
@@ -937,7 +935,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.SpellCheckDocument(ref xhwnd, ref controllltype));
+		    return this.ocx.SpellCheckDocument(ref xhwnd, ref controllltype);
 	    }
         /// <summary>
         /// startpos is an object passed by reference, so the control decides what type it accepts
@@ -949,7 +947,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckWords", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.SpellCheckWords(ref xhwnd, ref startpos, ref controllltype));
+		    return this.ocx.SpellCheckWords(ref xhwnd, ref startpos, ref controllltype);
 	    }
         public virtual System.Boolean SpellCheckWithDialog(ref System.Int32 xhwnd, ref System.Object startpos, ref IxtaLio.Bindto controllltype)
         {
@@ -957,7 +955,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckWithDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.SpellCheckWithDialog(ref xhwnd, ref startpos, ref controllltype));
+		    return this.ocx.SpellCheckWithDialog(ref xhwnd, ref startpos, ref controllltype);
 	    }
         /// <summary>
         /// startpos and endpos are objects passed by reference, so the control may write both
@@ -969,7 +967,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.SpellCheckString(ref textToCheck, ref startpos, ref endpos));
+		    return this.ocx.SpellCheckString(ref textToCheck, ref startpos, ref endpos);
 	    }
         public virtual System.Boolean ClearAllSelections(ref System.Int32 xhwnd, ref IxtaLio.Bindto controllltype)
         {
@@ -977,7 +975,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearAllSelections", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.ClearAllSelections(ref xhwnd, ref controllltype));
+		    return this.ocx.ClearAllSelections(ref xhwnd, ref controllltype);
 	    }
         /// <summary>
         /// The wordbook is passed by reference, so the control may write the one it actually loaded
@@ -989,7 +987,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadWordbook", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.LoadWordbook(ref new_UsedWordbook));
+		    return this.ocx.LoadWordbook(ref new_UsedWordbook);
 	    }
 
         public virtual System.Boolean ImportFromOo(ref System.String convertSourceDic)
@@ -998,7 +996,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFromOo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.ImportFromOo(ref convertSourceDic));
+		    return this.ocx.ImportFromOo(ref convertSourceDic);
 	    }
 
         public virtual System.Boolean IgnoreWord(ref System.String iWord)
@@ -1007,7 +1005,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.IgnoreWord(ref iWord));
+		    return this.ocx.IgnoreWord(ref iWord);
 	    }
         public virtual System.Boolean AddWordToWordbook(ref System.String iWord)
         {
@@ -1015,7 +1013,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddWordToWordbook", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.AddWordToWordbook(ref iWord));
+		    return this.ocx.AddWordToWordbook(ref iWord);
 	    }
         /// <summary>
         /// The results come back through the synonyms argument by reference; the boolean is only
@@ -1027,7 +1025,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSynonyms", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.GetSynonyms(ref word, ref synonyms));
+		    return this.ocx.GetSynonyms(ref word, ref synonyms);
 	    }
         public virtual System.Boolean GetAlternate(ref System.String word, ref System.Object alternate)
         {
@@ -1035,7 +1033,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAlternate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.GetAlternate(ref word, ref alternate));
+		    return this.ocx.GetAlternate(ref word, ref alternate);
 	    }
         /// <summary>
         /// This call returns an untyped object and also writes its results through the by-reference
@@ -1047,7 +1045,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAntonyms", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Object)(this.ocx.GetAntonyms(ref word, ref synonyms));
+		    return this.ocx.GetAntonyms(ref word, ref synonyms);
 	    }
         public virtual System.Object GetMeanings(ref System.String word, ref System.Object meaning)
         {
@@ -1055,7 +1053,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeanings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Object)(this.ocx.GetMeanings(ref word, ref meaning));
+		    return this.ocx.GetMeanings(ref word, ref meaning);
 	    }
         public virtual System.Object GetAnagrams(ref System.String word, ref System.Object anagrams)
         {
@@ -1063,7 +1061,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnagrams", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Object)(this.ocx.GetAnagrams(ref word, ref anagrams));
+		    return this.ocx.GetAnagrams(ref word, ref anagrams);
 	    }
         public virtual System.Object OpenWordBookDialog()
         {
@@ -1071,7 +1069,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenWordBookDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Object)(this.ocx.OpenWordBookDialog());
+		    return this.ocx.OpenWordBookDialog();
 	    }
         public virtual System.Object OpenSpellCheckDialog(ref System.Object testWord)
         {
@@ -1079,7 +1077,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenSpellCheckDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Object)(this.ocx.OpenSpellCheckDialog(ref testWord));
+		    return this.ocx.OpenSpellCheckDialog(ref testWord);
 	    }
         /// <summary>
         /// CloseSpellChecker and CloseSpellWindows only forward to the control; ocx stays set
@@ -1091,7 +1089,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseSpellChecker", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.CloseSpellChecker());
+		    return this.ocx.CloseSpellChecker();
 	    }
         public virtual System.Boolean CloseSpellWindows()
         {
@@ -1099,7 +1097,7 @@ namespace AxIxtaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseSpellWindows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-		    return (System.Boolean)(this.ocx.CloseSpellWindows());
+		    return this.ocx.CloseSpellWindows();
 	    }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectionMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((QuameDex.selectiontypesb)(this.ocx.SelectionMethod));
+				return this.ocx.SelectionMethod;
 			}
 			set {
 				if (this.ocx == null)
@@ -86,7 +86,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreUppercaseWords", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.IgnoreUppercaseWords));
+				return this.ocx.IgnoreUppercaseWords;
 			}
 			set {
 				if (this.ocx == null)
@@ -104,7 +104,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreWordsWithNumbers", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.IgnoreWordsWithNumbers));
+				return this.ocx.IgnoreWordsWithNumbers;
 			}
 			set {
 				if (this.ocx == null)
@@ -122,7 +122,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreURL", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.IgnoreURL));
+				return this.ocx.IgnoreURL;
 			}
 			set {
 				if (this.ocx == null)
@@ -140,7 +140,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreMixedCaseLetterWords", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.IgnoreMixedCaseLetterWords));
+				return this.ocx.IgnoreMixedCaseLetterWords;
 			}
 			set {
 				if (this.ocx == null)
@@ -205,7 +205,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UsedWordbook", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((QuameDex.mywordbooks)(this.ocx.UsedWordbook));
+				return this.ocx.UsedWordbook;
 			}
 			set {
 				if (this.ocx == null)
@@ -223,7 +223,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WordBookName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((string)(this.ocx.WordBookName));
+				return this.ocx.WordBookName;
 			}
 			set {
 				if (this.ocx == null)
@@ -245,7 +245,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WordBookLongName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((string)(this.ocx.WordBookLongName));
+				return this.ocx.WordBookLongName;
 			}
 		}
 		[DispId(1745027081)]
@@ -256,7 +256,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckGrammar", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.CheckGrammar));
+				return this.ocx.CheckGrammar;
 			}
 			set {
 				if (this.ocx == null)
@@ -274,7 +274,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WordBookPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((string)(this.ocx.WordBookPath));
+				return this.ocx.WordBookPath;
 			}
 			set {
 				if (this.ocx == null)
@@ -292,7 +292,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CorrectionDialogActions", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((int)(this.ocx.CorrectionDialogActions));
+				return this.ocx.CorrectionDialogActions;
 			}
 			set {
 				if (this.ocx == null)
@@ -310,7 +310,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DictionaryDialogActions", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((int)(this.ocx.DictionaryDialogActions));
+				return this.ocx.DictionaryDialogActions;
 			}
 			set {
 				if (this.ocx == null)
@@ -328,7 +328,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UILanguage", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((QuameDex.Dialoglanguage)(this.ocx.UILanguage));
+				return this.ocx.UILanguage;
 			}
 			set {
 				if (this.ocx == null)
@@ -385,7 +385,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CanAddWordToUserDictionary", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.CanAddWordToUserDictionary));
+				return this.ocx.CanAddWordToUserDictionary;
 			}
 		}
 		[DispId(1745027073)]
@@ -414,7 +414,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Allow_UppercaseI", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.Allow_UppercaseI));
+				return this.ocx.Allow_UppercaseI;
 			}
 			set {
 				if (this.ocx == null)
@@ -432,7 +432,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellAsYouType", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.SpellAsYouType));
+				return this.ocx.SpellAsYouType;
 			}
 			set {
 				if (this.ocx == null)
@@ -450,7 +450,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PopupSuggestion", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.PopupSuggestion));
+				return this.ocx.PopupSuggestion;
 			}
 			set {
 				if (this.ocx == null)
@@ -468,7 +468,7 @@ namespace AxQuameDex
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AutoCorrection", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((bool)(this.ocx.AutoCorrection));
+				return this.ocx.AutoCorrection;
 			}
 			set {
 				if (this.ocx == null)
@@ -484,8 +484,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenSettingsDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.OpenSettingsDialog();
-			return retVal;
+			return this.ocx.OpenSettingsDialog();
 		}
 		public virtual string GetOtherWords(string refWord)
 		{
@@ -493,8 +492,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOtherWords", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.GetOtherWords(refWord);
-			return retVal;
+			return this.ocx.GetOtherWords(refWord);
 		}
 		public virtual bool IgnoreWordList_Reset()
 		{
@@ -502,8 +500,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreWordList_Reset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.IgnoreWordList_Reset();
-			return retVal;
+			return this.ocx.IgnoreWordList_Reset();
 		}
 		public virtual bool SpellCheckDialogselnext()
 		{
@@ -511,8 +508,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckDialogselnext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.SpellCheckDialogselnext();
-			return retVal;
+			return this.ocx.SpellCheckDialogselnext();
 		}
 		/// <summary>
 		/// lid is passed by ref, so the control may write a language id back into the caller's
@@ -524,8 +520,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckSpellingWithLang", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.CheckSpellingWithLang(text, ref lid);
-			return retVal;
+			return this.ocx.CheckSpellingWithLang(text, ref lid);
 		}
 		public virtual bool SaveWordWordbook(string fileName, string tempfilename)
 		{
@@ -533,8 +528,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveWordWordbook", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.SaveWordWordbook(fileName, tempfilename);
-			return retVal;
+			return this.ocx.SaveWordWordbook(fileName, tempfilename);
 		}
 		/// <summary>
 		/// xhwnd is a 32-bit window handle, and controllltype tells the control what kind of window
@@ -546,8 +540,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PopupCharPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.PopupCharPos(charnumber, xhwnd, controllltype);
-			return retVal;
+			return this.ocx.PopupCharPos(charnumber, xhwnd, controllltype);
 		}
 		public virtual bool PopupMousePos(float x, float y, int xhwnd, QuameDex.Bindto controllltype)
 		{
@@ -555,8 +548,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PopupMousePos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.PopupMousePos(x, y, xhwnd, controllltype);
-			return retVal;
+			return this.ocx.PopupMousePos(x, y, xhwnd, controllltype);
 		}
 		public virtual bool PopupWord(string word)
 		{
@@ -564,8 +556,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PopupWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.PopupWord(word);
-			return retVal;
+			return this.ocx.PopupWord(word);
 		}
 		public virtual string GetAlternateShortlist(string word)
 		{
@@ -573,8 +564,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAlternateShortlist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.GetAlternateShortlist(word);
-			return retVal;
+			return this.ocx.GetAlternateShortlist(word);
 		}
 		public virtual string GetAutoCorrList()
 		{
@@ -582,8 +572,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAutoCorrList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.GetAutoCorrList();
-			return retVal;
+			return this.ocx.GetAutoCorrList();
 		}
 		public virtual string GetAutoCorrPath()
 		{
@@ -591,8 +580,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAutoCorrPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.GetAutoCorrPath();
-			return retVal;
+			return this.ocx.GetAutoCorrPath();
 		}
 		/// <summary>
 		/// The control's return value is passed through untyped as object. The wrapper does not
@@ -604,8 +592,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetAutoCorrList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = this.ocx.SetAutoCorrList(newList, saveToFile);
-			return retVal;
+			return this.ocx.SetAutoCorrList(newList, saveToFile);
 		}
 		public virtual string MisspelledWordFromMousePos(float x, float y, int xhwnd, QuameDex.Bindto controllltype)
 		{
@@ -613,8 +600,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MisspelledWordFromMousePos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.MisspelledWordFromMousePos(x, y, xhwnd, controllltype);
-			return retVal;
+			return this.ocx.MisspelledWordFromMousePos(x, y, xhwnd, controllltype);
 		}
 		public virtual string MisspelledWordFromCharPos(int charnumber, int xhwnd, QuameDex.Bindto controllltype)
 		{
@@ -622,8 +608,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MisspelledWordFromCharPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.MisspelledWordFromCharPos(charnumber, xhwnd, controllltype);
-			return retVal;
+			return this.ocx.MisspelledWordFromCharPos(charnumber, xhwnd, controllltype);
 		}
 		public virtual string GetDictionaryList()
 		{
@@ -631,8 +616,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDictionaryList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.GetDictionaryList();
-			return retVal;
+			return this.ocx.GetDictionaryList();
 		}
 		public virtual string GetCurrentPath()
 		{
@@ -640,8 +624,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.GetCurrentPath();
-			return retVal;
+			return this.ocx.GetCurrentPath();
 		}
 		public virtual string GetPhoneticCode(string word)
 		{
@@ -649,8 +632,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPhoneticCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.GetPhoneticCode(word);
-			return retVal;
+			return this.ocx.GetPhoneticCode(word);
 		}
 		public virtual bool LoadWordbook(QuameDex.mywordbooks new_UsedWordbook)
 		{
@@ -658,8 +640,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadWordbook", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.LoadWordbook(new_UsedWordbook);
-			return retVal;
+			return this.ocx.LoadWordbook(new_UsedWordbook);
 		}
 		public virtual bool ImportFromOo(string convertSourceDic)
 		{
@@ -667,8 +648,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFromOo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.ImportFromOo(convertSourceDic);
-			return retVal;
+			return this.ocx.ImportFromOo(convertSourceDic);
 		}
 		/// <summary>
 		/// The result is returned as an untyped object, just as the control gives it.
@@ -679,8 +659,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CopyToClip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = this.ocx.CopyToClip();
-			return retVal;
+			return this.ocx.CopyToClip();
 		}
 		public virtual bool IgnoreWord(string iWord)
 		{
@@ -688,8 +667,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IgnoreWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.IgnoreWord(iWord);
-			return retVal;
+			return this.ocx.IgnoreWord(iWord);
 		}
 		public virtual bool AddWordToWordbook(string iWord)
 		{
@@ -697,8 +675,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddWordToWordbook", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.AddWordToWordbook(iWord);
-			return retVal;
+			return this.ocx.AddWordToWordbook(iWord);
 		}
 		public virtual string get_WordBookLongNameOf(string fileName)
 		{
@@ -706,8 +683,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_WordBookLongNameOf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx[fileName];
-			return retVal;
+			return this.ocx[fileName];
 		}
 		public virtual void AutoCorrectionOn()
 		{
@@ -736,8 +712,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSynonyms", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.GetSynonyms(word, ref synonyms);
-			return retVal;
+			return this.ocx.GetSynonyms(word, ref synonyms);
 		}
 		public virtual bool GetAlternate(string word, ref string alternate)
 		{
@@ -745,8 +720,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAlternate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.GetAlternate(word, ref alternate);
-			return retVal;
+			return this.ocx.GetAlternate(word, ref alternate);
 		}
 		public virtual bool GetAntonyms(string word, ref string antonyms)
 		{
@@ -754,8 +728,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAntonyms", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.GetAntonyms(word, ref antonyms);
-			return retVal;
+			return this.ocx.GetAntonyms(word, ref antonyms);
 		}
 		public virtual bool GetMeanings(string word, ref string meaning)
 		{
@@ -763,8 +736,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeanings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.GetMeanings(word, ref meaning);
-			return retVal;
+			return this.ocx.GetMeanings(word, ref meaning);
 		}
 		public virtual bool GetAnagrams(string word, ref string anagrams)
 		{
@@ -772,8 +744,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnagrams", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.GetAnagrams(word, ref anagrams);
-			return retVal;
+			return this.ocx.GetAnagrams(word, ref anagrams);
 		}
 		public virtual bool OpenWordBookDialog()
 		{
@@ -781,8 +752,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenWordBookDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.OpenWordBookDialog();
-			return retVal;
+			return this.ocx.OpenWordBookDialog();
 		}
 		public virtual bool OpenSpellCheckDialog(string testWord)
 		{
@@ -790,8 +760,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenSpellCheckDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.OpenSpellCheckDialog(testWord);
-			return retVal;
+			return this.ocx.OpenSpellCheckDialog(testWord);
 		}
 		public virtual bool CloseSpellChecker()
 		{
@@ -799,8 +768,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseSpellChecker", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.CloseSpellChecker();
-			return retVal;
+			return this.ocx.CloseSpellChecker();
 		}
 		public virtual bool CloseSpellWindows()
 		{
@@ -808,8 +776,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseSpellWindows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.CloseSpellWindows();
-			return retVal;
+			return this.ocx.CloseSpellWindows();
 		}
 		public virtual QuameDex.registrationc GetUserRight()
 		{
@@ -826,8 +793,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckLastInput_GetWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.SpellCheckLastInput_GetWord();
-			return retVal;
+			return this.ocx.SpellCheckLastInput_GetWord();
 		}
 		public virtual string SpellInfo_MisspelledWord()
 		{
@@ -835,8 +801,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_MisspelledWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.SpellInfo_MisspelledWord();
-			return retVal;
+			return this.ocx.SpellInfo_MisspelledWord();
 		}
 		public virtual string SpellInfo_SelektedWord()
 		{
@@ -844,8 +809,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_SelektedWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.SpellInfo_SelektedWord();
-			return retVal;
+			return this.ocx.SpellInfo_SelektedWord();
 		}
 		/// <summary>
 		/// The position and the length are returned as strings, exactly as the control supplies
@@ -857,8 +821,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_SelStartpos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.SpellInfo_SelStartpos();
-			return retVal;
+			return this.ocx.SpellInfo_SelStartpos();
 		}
 		public virtual string SpellInfo_SelLength()
 		{
@@ -866,8 +829,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_SelLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.SpellInfo_SelLength();
-			return retVal;
+			return this.ocx.SpellInfo_SelLength();
 		}
 		public virtual int SpellInfo_StartposOffset()
 		{
@@ -875,8 +837,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellInfo_StartposOffset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = this.ocx.SpellInfo_StartposOffset();
-			return retVal;
+			return this.ocx.SpellInfo_StartposOffset();
 		}
 		public virtual bool SpellCheckLastInput(int xhwnd, QuameDex.Bindto controllltype)
 		{
@@ -884,8 +845,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckLastInput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.SpellCheckLastInput(xhwnd, controllltype);
-			return retVal;
+			return this.ocx.SpellCheckLastInput(xhwnd, controllltype);
 		}
 		public virtual bool SpellCheckSelText(int xhwnd, QuameDex.Bindto controllltype)
 		{
@@ -893,8 +853,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckSelText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.SpellCheckSelText(xhwnd, controllltype);
-			return retVal;
+			return this.ocx.SpellCheckSelText(xhwnd, controllltype);
 		}
 		public virtual bool SpellCheckDocument(int xhwnd, QuameDex.Bindto controllltype)
 		{
@@ -902,8 +861,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.SpellCheckDocument(xhwnd, controllltype);
-			return retVal;
+			return this.ocx.SpellCheckDocument(xhwnd, controllltype);
 		}
 		/// <summary>
 		/// startpos is passed by ref. The value the control writes back replaces the caller's value
@@ -915,8 +873,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckWords", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.SpellCheckWords(xhwnd, ref startpos, controllltype);
-			return retVal;
+			return this.ocx.SpellCheckWords(xhwnd, ref startpos, controllltype);
 		}
 		public virtual bool UserDefWordBreak(string userDefAsci, bool wordBreak)
 		{
@@ -924,8 +881,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UserDefWordBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.UserDefWordBreak(userDefAsci, wordBreak);
-			return retVal;
+			return this.ocx.UserDefWordBreak(userDefAsci, wordBreak);
 		}
 		public virtual bool UserDefUpperCase(string userDefAsci, bool wordBreak)
 		{
@@ -933,8 +889,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UserDefUpperCase", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.UserDefUpperCase(userDefAsci, wordBreak);
-			return retVal;
+			return this.ocx.UserDefUpperCase(userDefAsci, wordBreak);
 		}
 		/// <summary>
 		/// Unlike SpellCheckWords, startpos is passed by value here, so the caller's variable is
@@ -946,8 +901,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckWithDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.SpellCheckWithDialog(xhwnd, startpos, controllltype);
-			return retVal;
+			return this.ocx.SpellCheckWithDialog(xhwnd, startpos, controllltype);
 		}
 		public virtual string SpellCheckStringWithDialog(string textToSpell)
 		{
@@ -955,8 +909,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckStringWithDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = this.ocx.SpellCheckStringWithDialog(textToSpell);
-			return retVal;
+			return this.ocx.SpellCheckStringWithDialog(textToSpell);
 		}
 		/// <summary>
 		/// startpos and endpos are both ref, so the caller's variables hold whatever the control
@@ -968,8 +921,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SpellCheckString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.SpellCheckString(textToCheck, ref startpos, ref endpos);
-			return retVal;
+			return this.ocx.SpellCheckString(textToCheck, ref startpos, ref endpos);
 		}
 		public virtual bool ClearAllSelections(int xhwnd, QuameDex.Bindto controllltype)
 		{
@@ -977,8 +929,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearAllSelections", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.ClearAllSelections(xhwnd, controllltype);
-			return retVal;
+			return this.ocx.ClearAllSelections(xhwnd, controllltype);
 		}
 		public virtual bool ClearAllSelectionsEx(int xhwnd, QuameDex.Bindto controllltype)
 		{
@@ -986,9 +937,7 @@ namespace AxQuameDex
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearAllSelectionsEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = this.ocx.ClearAllSelectionsEx(xhwnd, controllltype);
-
-			return retVal;
+			return this.ocx.ClearAllSelectionsEx(xhwnd, controllltype);
 		}
 		#endregion 
 
