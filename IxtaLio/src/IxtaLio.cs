@@ -38,56 +38,56 @@ namespace IxtaLio
         /// The word and flag are passed by reference, so a handler can change them and the
         /// component reads them back. With no handler they come back unchanged.
         /// </summary>
-        public void SpellCheckWord(ref string a , ref bool b)
+        public void SpellCheckWord(ref string checkedWord, ref bool spellChecked)
         {
             if (m_SpellCheckWordDelegate != null)
             {
-                m_SpellCheckWordDelegate(ref a , ref b);
+                m_SpellCheckWordDelegate(ref checkedWord, ref spellChecked);
                 return;
             }
         }
         
-        public void TextSpellChecked(ref int a , ref int b)
+        public void TextSpellChecked(ref int checkedWords, ref int incorrectSpells)
         {
             if (m_TextSpellCheckedDelegate != null)
             {
-                m_TextSpellCheckedDelegate(ref a , ref b);
+                m_TextSpellCheckedDelegate(ref checkedWords, ref incorrectSpells);
                 return;
             }
         }
         
-        public void DocumentSpellChecked(ref int a , ref int b)
+        public void DocumentSpellChecked(ref int checkedWords, ref int incorrectSpells)
         {
             if (m_DocumentSpellCheckedDelegate != null)
             {
-                m_DocumentSpellCheckedDelegate(ref a , ref b);
+                m_DocumentSpellCheckedDelegate(ref checkedWords, ref incorrectSpells);
                 return;
             }
         }
         
-        public void SelectedTextSpellChecked(ref int a , ref int b)
+        public void SelectedTextSpellChecked(ref int checkedWords, ref int incorrectSpells)
         {
             if (m_SelectedTextSpellCheckedDelegate != null)
             {
-                m_SelectedTextSpellCheckedDelegate(ref a , ref b);
+                m_SelectedTextSpellCheckedDelegate(ref checkedWords, ref incorrectSpells);
                 return;
             }
         }
         
-        public void SpellCheckWithDialogEnd(ref int a , ref int b)
+        public void SpellCheckWithDialogEnd(ref int checkedWords, ref int incorrectSpells)
         {
             if (m_SpellCheckWithDialogEndDelegate != null)
             {
-                m_SpellCheckWithDialogEndDelegate(ref a , ref b);
+                m_SpellCheckWithDialogEndDelegate(ref checkedWords, ref incorrectSpells);
                 return;
             }
         }
         
-        public void SpellCheckNextSelectedWord(ref int a , ref int b)
+        public void SpellCheckNextSelectedWord(ref int checkedWords, ref int incorrectSpells)
         {
             if (m_SpellCheckNextSelectedWordDelegate != null)
             {
-                m_SpellCheckNextSelectedWordDelegate(ref a , ref b);
+                m_SpellCheckNextSelectedWordDelegate(ref checkedWords, ref incorrectSpells);
                 return;
             }
         }
@@ -108,20 +108,20 @@ namespace IxtaLio
         /// Passed by reference, so whatever the handler leaves in the string is what the component
         /// gets back.
         /// </summary>
-        public void ChangeWord(ref string a)
+        public void ChangeWord(ref string newword)
         {
             if (m_ChangeWordDelegate != null)
             {
-                m_ChangeWordDelegate(ref a);
+                m_ChangeWordDelegate(ref newword);
                 return;
             }
         }
         
-        public void AddWordToWordbook(ref string a)
+        public void AddWordToWordbook(ref string newword)
         {
             if (m_AddWordToWordbookDelegate != null)
             {
-                m_AddWordToWordbookDelegate(ref a);
+                m_AddWordToWordbookDelegate(ref newword);
                 return;
             }
         }
@@ -130,11 +130,11 @@ namespace IxtaLio
         /// With no handler attached, the scroll request is ignored and the value is returned as it
         /// came in.
         /// </summary>
-        public void ScollIntoPos(ref int a)
+        public void ScollIntoPos(ref int selektionStart)
         {
             if (m_ScollIntoPosDelegate != null)
             {
-                m_ScollIntoPosDelegate(ref a);
+                m_ScollIntoPosDelegate(ref selektionStart);
                 return;
             }
         }
