@@ -37,7 +37,7 @@ namespace IxtaLio
             Guid tempGuid = new Guid("{5AC05C2E-6803-46D2-B9BE-6D4890830DF5}");
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid,
                 out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
 
             // A new empty list is made each time the connection point is looked up again, so the
             // list never holds cookies from an earlier connection point.
@@ -88,10 +88,10 @@ namespace IxtaLio
                 // not throw.
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         // All events share one helper list, and each helper carries a delegate in
@@ -103,12 +103,12 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            // iCookie holds the count taken before RemoveAt, so a value of 1 means
+                            // count was taken before RemoveAt, so a value of 1 means
                             // the helper just removed was the last one. For example, with one
                             // subscriber the count is 1 and the list is now empty. Only then is
                             // the connection point released and both fields cleared, so the next
                             // add runs Init again.
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 // This drops the runtime's reference to the COM connection point,
                                 // after which the wrapper must not be used. The field is cleared
@@ -118,7 +118,7 @@ namespace IxtaLio
                                 m_aEventSinkHelpers = null;
                             }
                             // Stopping here is required because RemoveAt has shifted the later
-                            // entries down while iCookie still holds the old count. Without it the
+                            // entries down while count still holds the old number. Without it the
                             // loop would skip an entry and index past the end. It also means one
                             // call removes only the first match, so a handler added twice must be
                             // removed twice.
@@ -170,10 +170,10 @@ namespace IxtaLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         if ((tempSinkHelper.m_TextSpellCheckedDelegate != null) &&
@@ -181,7 +181,7 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -236,10 +236,10 @@ namespace IxtaLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         if ((tempSinkHelper.m_DocumentSpellCheckedDelegate != null) &&
@@ -247,7 +247,7 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -302,10 +302,10 @@ namespace IxtaLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         if ((tempSinkHelper.m_SelectedTextSpellCheckedDelegate != null) &&
@@ -313,7 +313,7 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -368,10 +368,10 @@ namespace IxtaLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         if ((tempSinkHelper.m_SpellCheckWithDialogEndDelegate != null) &&
@@ -379,7 +379,7 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -434,10 +434,10 @@ namespace IxtaLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         if ((tempSinkHelper.m_SpellCheckNextSelectedWordDelegate != null) &&
@@ -445,7 +445,7 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -499,10 +499,10 @@ namespace IxtaLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         if ((tempSinkHelper.m_WordBookLoadEndDelegate != null) &&
@@ -510,7 +510,7 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -564,10 +564,10 @@ namespace IxtaLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         if ((tempSinkHelper.m_ChangeWordDelegate != null) &&
@@ -575,7 +575,7 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -629,10 +629,10 @@ namespace IxtaLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         if ((tempSinkHelper.m_AddWordToWordbookDelegate != null) &&
@@ -640,7 +640,7 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -694,10 +694,10 @@ namespace IxtaLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int iCookie = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i;
 
-                    for (i = 0; i < iCookie; i++)
+                    for (i = 0; i < count; i++)
                     {
                         __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         if ((tempSinkHelper.m_ScollIntoPosDelegate != null) &&
@@ -705,7 +705,7 @@ namespace IxtaLio
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (iCookie <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;

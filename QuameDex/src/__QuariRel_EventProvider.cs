@@ -60,7 +60,7 @@ namespace QuameDex
 				134
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-			this.m_ConnectionPoint = (IConnectionPoint)pCP;
+			this.m_ConnectionPoint = pCP;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
