@@ -40,25 +40,7 @@ namespace QuameDex
 			IConnectionPoint pCP = null;
 			// This is the interface ID of the event interface the component fires on. An ID the
 			// container does not support makes FindConnectionPoint throw a COMException.
-			Guid riid = new Guid(new byte[]
-			{
-				254,
-				130,
-				173,
-				155,
-				190,
-				160,
-				22,
-				79,
-				149,
-				241,
-				113,
-				213,
-				117,
-				245,
-				83,
-				134
-			});
+			Guid riid = new Guid("9BAD82FE-A0BE-4F16-95F1-71D575F55386");
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
 			this.m_ConnectionPoint = pCP;
 			this.m_aEventSinkHelpers = new ArrayList();
@@ -81,15 +63,15 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
 					// Advise runs before the helper is stored. If it throws, the list is unchanged
 					// and there is nothing to undo.
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 					// Unadvise needs this cookie later to detach exactly this sink.
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_SpellCheckWordDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_SpellCheckWordDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -110,13 +92,13 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Helpers registered for other events have this delegate null and are
 							// skipped. Only the first equal delegate is matched.
-							if (_QuariRel_SinkHelper.m_SpellCheckWordDelegate != null && _QuariRel_SinkHelper.m_SpellCheckWordDelegate.Equals(value))
+							if (sinkHelper.m_SpellCheckWordDelegate != null && sinkHelper.m_SpellCheckWordDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// With no sinks left, the connection point is released and both
 								// fields are reset, so the next add runs Init again.
 								if (count <= 1)
@@ -154,12 +136,12 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_TextSpellCheckedDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_TextSpellCheckedDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -176,11 +158,11 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_QuariRel_SinkHelper.m_TextSpellCheckedDelegate != null && _QuariRel_SinkHelper.m_TextSpellCheckedDelegate.Equals(value))
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_TextSpellCheckedDelegate != null && sinkHelper.m_TextSpellCheckedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -213,12 +195,12 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_DocumentSpellCheckedDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_DocumentSpellCheckedDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -235,11 +217,11 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_QuariRel_SinkHelper.m_DocumentSpellCheckedDelegate != null && _QuariRel_SinkHelper.m_DocumentSpellCheckedDelegate.Equals(value))
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_DocumentSpellCheckedDelegate != null && sinkHelper.m_DocumentSpellCheckedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -273,12 +255,12 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_SelectedTextSpellCheckedDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_SelectedTextSpellCheckedDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -295,11 +277,11 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_QuariRel_SinkHelper.m_SelectedTextSpellCheckedDelegate != null && _QuariRel_SinkHelper.m_SelectedTextSpellCheckedDelegate.Equals(value))
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_SelectedTextSpellCheckedDelegate != null && sinkHelper.m_SelectedTextSpellCheckedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -333,12 +315,12 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_SpellCheckWithDialogEndDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_SpellCheckWithDialogEndDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -355,11 +337,11 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_QuariRel_SinkHelper.m_SpellCheckWithDialogEndDelegate != null && _QuariRel_SinkHelper.m_SpellCheckWithDialogEndDelegate.Equals(value))
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_SpellCheckWithDialogEndDelegate != null && sinkHelper.m_SpellCheckWithDialogEndDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -393,12 +375,12 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_SpellCheckNextSelectedWordDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_SpellCheckNextSelectedWordDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -415,11 +397,11 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_QuariRel_SinkHelper.m_SpellCheckNextSelectedWordDelegate != null && _QuariRel_SinkHelper.m_SpellCheckNextSelectedWordDelegate.Equals(value))
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_SpellCheckNextSelectedWordDelegate != null && sinkHelper.m_SpellCheckNextSelectedWordDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -452,12 +434,12 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_WordBookLoadEndDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_WordBookLoadEndDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -474,11 +456,11 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_QuariRel_SinkHelper.m_WordBookLoadEndDelegate != null && _QuariRel_SinkHelper.m_WordBookLoadEndDelegate.Equals(value))
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_WordBookLoadEndDelegate != null && sinkHelper.m_WordBookLoadEndDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -511,12 +493,12 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_ChangeWordDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_ChangeWordDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -533,11 +515,11 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_QuariRel_SinkHelper.m_ChangeWordDelegate != null && _QuariRel_SinkHelper.m_ChangeWordDelegate.Equals(value))
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_ChangeWordDelegate != null && sinkHelper.m_ChangeWordDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -570,12 +552,12 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_AddWordToWordbookDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_AddWordToWordbookDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -592,11 +574,11 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_QuariRel_SinkHelper.m_AddWordToWordbookDelegate != null && _QuariRel_SinkHelper.m_AddWordToWordbookDelegate.Equals(value))
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_AddWordToWordbookDelegate != null && sinkHelper.m_AddWordToWordbookDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -629,12 +611,12 @@ namespace QuameDex
 					{
 						this.Init();
 					}
-					__QuariRel_SinkHelper _QuariRel_SinkHelper = new __QuariRel_SinkHelper();
+					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(_QuariRel_SinkHelper, out dwCookie);
-					_QuariRel_SinkHelper.m_dwCookie = dwCookie;
-					_QuariRel_SinkHelper.m_ScollIntoPosDelegate = value;
-					this.m_aEventSinkHelpers.Add(_QuariRel_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_ScollIntoPosDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -651,11 +633,11 @@ namespace QuameDex
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							__QuariRel_SinkHelper _QuariRel_SinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_QuariRel_SinkHelper.m_ScollIntoPosDelegate != null && _QuariRel_SinkHelper.m_ScollIntoPosDelegate.Equals(value))
+							__QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_ScollIntoPosDelegate != null && sinkHelper.m_ScollIntoPosDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -694,9 +676,9 @@ namespace QuameDex
 			{
 				if (this.m_ConnectionPoint != null)
 				{
-					foreach (__QuariRel_SinkHelper _QuariRel_SinkHelper in this.m_aEventSinkHelpers)
+					foreach (__QuariRel_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
 					{
-						this.m_ConnectionPoint.Unadvise(_QuariRel_SinkHelper.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					}
 					Marshal.ReleaseComObject(this.m_ConnectionPoint);
 					this.m_ConnectionPoint = null;
