@@ -16,7 +16,7 @@ namespace AxQuameDex
 	[DesignTimeVisibleAttribute(true)]
 	public class AxQuariRel : AxHost
 	{
-		// A cached reference to the underlying COM control's IQuariRel interface.
+		// A cached reference to the underlying COM control's QuariRel___v0 interface.
 		private QuameDex.QuariRel___v0 ocx;
 
 		// Our event multicaster object.
@@ -49,7 +49,7 @@ namespace AxQuameDex
 		{
 		}
 
-		#region IQuariRel Interface
+		#region QuariRel___v0 Interface
 
 		/// <summary>
 		/// Every DispId must match the control's type library, because the control is reached
