@@ -11,7 +11,7 @@ namespace IxtaLio
     /// </summary>
     [ComImport]
     [Guid("A554728B-D8F1-400F-80E4-1AE082334F1C")]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface CHive___v0
     {
         [DispId(1073938443)]

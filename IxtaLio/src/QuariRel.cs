@@ -6,7 +6,7 @@ namespace IxtaLio {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5CA0C72C-154B-4DDA-B11D-A4CECBA5FD9E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _QuariRel {
         /// <summary>
         /// Every xhwnd and controllltype pair in this interface is passed by ref with In and Out,
@@ -482,8 +482,8 @@ namespace IxtaLio {
     /// raises these events through IDispatch::Invoke by DispId, so the DispIds 1 to 10 must match
     /// the type library exactly, while member order and names do not affect binding.
     /// </summary>
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("5AC05C2E-6803-46D2-B9BE-6D4890830DF5")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface __QuariRel {

@@ -10,7 +10,7 @@ namespace IxtaLio
     /// because adding, removing or reordering one shifts every later slot and sends calls to the
     /// wrong native method.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("4BF925E1-2436-4087-B7B7-7BAF3374F220")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface QuariRel___v0

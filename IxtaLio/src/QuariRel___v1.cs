@@ -7,9 +7,9 @@ namespace IxtaLio
 {
 	/// <summary>
 	/// The interface is bound through the GUID and the DispIds, not through its name or member
-	/// order. Changing either breaks calls into the component, and TypeLibType 16 marks it as dual.
+	/// order. Changing either breaks calls into the component, and TypeLibType marks it as hidden.
 	/// </summary>
-	[TypeLibType((short)16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[Guid("9095FA10-0B2E-11DA-A98A-0001E340D5D5")]
 	[ComImport]
 	public interface QuariRel___v1

@@ -13,7 +13,7 @@ namespace IxtaLio
     /// </summary>
     [ComImport]
     [Guid("EEDD61E9-A139-41C2-951A-B8ABEAAFEC4E")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface QuariRel___v3
     {
         /// <summary>
