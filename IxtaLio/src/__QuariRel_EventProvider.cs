@@ -58,14 +58,10 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
                 // Advise runs before the helper is stored, so if it throws, nothing is added to
-                // the list and the lock is still released by the finally. The returned cookie is
-                // the only handle that Unadvise accepts later.
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                // The cookie is kept on the helper because remove needs it to disconnect this one
-                // subscription.
-                tempSinkHelper.m_dwCookie = tempCookie;
+                // the list and the lock is still released by the finally. The cookie it writes to
+                // the helper is the only handle that Unadvise accepts later.
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_SpellCheckWordDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -147,9 +143,7 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_TextSpellCheckedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -212,9 +206,7 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_DocumentSpellCheckedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -278,9 +270,7 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_SelectedTextSpellCheckedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -344,9 +334,7 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_SpellCheckWithDialogEndDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -410,9 +398,7 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_SpellCheckNextSelectedWordDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -476,9 +462,7 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_WordBookLoadEndDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -541,9 +525,7 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_ChangeWordDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -606,9 +588,7 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_AddWordToWordbookDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -671,9 +651,7 @@ namespace IxtaLio
                     Init();
                 }
                 __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_ScollIntoPosDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }

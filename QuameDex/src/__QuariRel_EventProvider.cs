@@ -64,12 +64,10 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
 					// Advise runs before the helper is stored. If it throws, the list is unchanged
-					// and there is nothing to undo.
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					// Unadvise needs this cookie later to detach exactly this sink.
-					sinkHelper.m_dwCookie = dwCookie;
+					// and there is nothing to undo. Unadvise needs the cookie it writes to the helper
+					// later to detach exactly this sink.
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_SpellCheckWordDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -137,9 +135,7 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_TextSpellCheckedDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -196,9 +192,7 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_DocumentSpellCheckedDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -256,9 +250,7 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_SelectedTextSpellCheckedDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -316,9 +308,7 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_SpellCheckWithDialogEndDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -376,9 +366,7 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_SpellCheckNextSelectedWordDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -435,9 +423,7 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_WordBookLoadEndDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -494,9 +480,7 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ChangeWordDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -553,9 +537,7 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_AddWordToWordbookDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -612,9 +594,7 @@ namespace QuameDex
 						this.Init();
 					}
 					__QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
-					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-					sinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ScollIntoPosDelegate = value;
 					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
