@@ -57,13 +57,13 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
                 // Advise runs before the helper is stored, so if it throws, nothing is added to
                 // the list and the lock is still released by the finally. The cookie it writes to
                 // the helper is the only handle that Unadvise accepts later.
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_SpellCheckWordDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_SpellCheckWordDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -89,16 +89,16 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
                         // All events share one helper list, and each helper carries a delegate in
                         // exactly one field. The null check skips helpers registered for other
                         // events. Delegate Equals compares target and method, so a newly built
                         // delegate for the same method and target still matches.
-                        if ((tempSinkHelper.m_SpellCheckWordDelegate != null) &&
-                            (tempSinkHelper.m_SpellCheckWordDelegate.Equals(eventHandler) == true))
+                        if ((sinkHelper.m_SpellCheckWordDelegate != null) &&
+                            (sinkHelper.m_SpellCheckWordDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // count was taken before RemoveAt, so a value of 1 means
                             // the helper just removed was the last one. For example, with one
                             // subscriber the count is 1 and the list is now empty. Only then is
@@ -142,10 +142,10 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_TextSpellCheckedDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_TextSpellCheckedDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -169,12 +169,12 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((tempSinkHelper.m_TextSpellCheckedDelegate != null) &&
-                            (tempSinkHelper.m_TextSpellCheckedDelegate.Equals(eventHandler) == true))
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((sinkHelper.m_TextSpellCheckedDelegate != null) &&
+                            (sinkHelper.m_TextSpellCheckedDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -205,10 +205,10 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_DocumentSpellCheckedDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_DocumentSpellCheckedDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -233,12 +233,12 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((tempSinkHelper.m_DocumentSpellCheckedDelegate != null) &&
-                            (tempSinkHelper.m_DocumentSpellCheckedDelegate.Equals(eventHandler) == true))
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((sinkHelper.m_DocumentSpellCheckedDelegate != null) &&
+                            (sinkHelper.m_DocumentSpellCheckedDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -269,10 +269,10 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_SelectedTextSpellCheckedDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_SelectedTextSpellCheckedDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -297,12 +297,12 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((tempSinkHelper.m_SelectedTextSpellCheckedDelegate != null) &&
-                            (tempSinkHelper.m_SelectedTextSpellCheckedDelegate.Equals(eventHandler) == true))
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((sinkHelper.m_SelectedTextSpellCheckedDelegate != null) &&
+                            (sinkHelper.m_SelectedTextSpellCheckedDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -333,10 +333,10 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_SpellCheckWithDialogEndDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_SpellCheckWithDialogEndDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -361,12 +361,12 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((tempSinkHelper.m_SpellCheckWithDialogEndDelegate != null) &&
-                            (tempSinkHelper.m_SpellCheckWithDialogEndDelegate.Equals(eventHandler) == true))
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((sinkHelper.m_SpellCheckWithDialogEndDelegate != null) &&
+                            (sinkHelper.m_SpellCheckWithDialogEndDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -397,10 +397,10 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_SpellCheckNextSelectedWordDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_SpellCheckNextSelectedWordDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -425,12 +425,12 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((tempSinkHelper.m_SpellCheckNextSelectedWordDelegate != null) &&
-                            (tempSinkHelper.m_SpellCheckNextSelectedWordDelegate.Equals(eventHandler) == true))
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((sinkHelper.m_SpellCheckNextSelectedWordDelegate != null) &&
+                            (sinkHelper.m_SpellCheckNextSelectedWordDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -461,10 +461,10 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_WordBookLoadEndDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_WordBookLoadEndDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -488,12 +488,12 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((tempSinkHelper.m_WordBookLoadEndDelegate != null) &&
-                            (tempSinkHelper.m_WordBookLoadEndDelegate.Equals(eventHandler) == true))
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((sinkHelper.m_WordBookLoadEndDelegate != null) &&
+                            (sinkHelper.m_WordBookLoadEndDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -524,10 +524,10 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_ChangeWordDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_ChangeWordDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -551,12 +551,12 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((tempSinkHelper.m_ChangeWordDelegate != null) &&
-                            (tempSinkHelper.m_ChangeWordDelegate.Equals(eventHandler) == true))
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((sinkHelper.m_ChangeWordDelegate != null) &&
+                            (sinkHelper.m_ChangeWordDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -587,10 +587,10 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_AddWordToWordbookDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_AddWordToWordbookDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -614,12 +614,12 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((tempSinkHelper.m_AddWordToWordbookDelegate != null) &&
-                            (tempSinkHelper.m_AddWordToWordbookDelegate.Equals(eventHandler) == true))
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((sinkHelper.m_AddWordToWordbookDelegate != null) &&
+                            (sinkHelper.m_AddWordToWordbookDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -650,10 +650,10 @@ namespace IxtaLio
                 {
                     Init();
                 }
-                __QuariRel_SinkHelper tempSinkHelper = new __QuariRel_SinkHelper();
-                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_ScollIntoPosDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(tempSinkHelper);
+                __QuariRel_SinkHelper sinkHelper = new __QuariRel_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_ScollIntoPosDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -677,12 +677,12 @@ namespace IxtaLio
 
                     for (i = 0; i < count; i++)
                     {
-                        __QuariRel_SinkHelper tempSinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((tempSinkHelper.m_ScollIntoPosDelegate != null) &&
-                            (tempSinkHelper.m_ScollIntoPosDelegate.Equals(eventHandler) == true))
+                        __QuariRel_SinkHelper sinkHelper = (__QuariRel_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((sinkHelper.m_ScollIntoPosDelegate != null) &&
+                            (sinkHelper.m_ScollIntoPosDelegate.Equals(eventHandler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
